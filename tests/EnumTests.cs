@@ -16,7 +16,7 @@ namespace mvAppSDKLib
         private static void AssertDistinctSingleBits<T>(params T[] except) where T : struct, Enum
         {
             int[] bits = Enum.GetValues<T>().Except(except).Select(v => Convert.ToInt32(v)).ToArray();
-            Assert.All(bits, b => Assert.True(b > 0 && (b & (b - 1)) == 0, $"{(T)(object)b} is not a single bit"));
+            Assert.All(bits, b => Assert.True(b > 0 && (b & (b - 1)) == 0, $"{typeof(T).Name} value {b} is not a single bit"));
             Assert.Equal(bits.Length, bits.Distinct().Count());
         }
 
